@@ -1,0 +1,21 @@
+using UnityEngine;
+
+public partial class loadinglevel11 : MonoBehaviour 
+{
+
+	public loadinglevel11()
+	{
+
+	}
+
+	
+	// Update is called once per frame
+	public virtual void Update () 
+	{
+		countdown -= Time.deltaTime;
+		// The load call repeats each frame until the scene changes.
+		if(countdown <= 0 )
+			Application.LoadLevel("SceneGame level 11");
+		
+	}
+}
