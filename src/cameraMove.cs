@@ -5,6 +5,8 @@ public partial class cameraMove : MonoBehaviour
 
 	public float rSpeed;
 	public float mSpeed;
+	private float X;
+	private float Y;
 
 	// Use this for initialization
 	public cameraMove()

@@ -3,6 +3,8 @@ using UnityEngine;
 public partial class loadinglevel12 : MonoBehaviour 
 {
 
+	public float countdown;
+
 	public loadinglevel12()
 	{
 

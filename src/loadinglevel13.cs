@@ -3,6 +3,8 @@ using UnityEngine;
 public partial class loadinglevel13 : MonoBehaviour 
 {
 
+	public float countdown;
+
 	public loadinglevel13()
 	{
 

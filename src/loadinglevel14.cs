@@ -3,6 +3,8 @@ using UnityEngine;
 public partial class loadinglevel14 : MonoBehaviour 
 {
 
+	public float countdown;
+
 	public loadinglevel14()
 	{
 

@@ -2,6 +2,10 @@ using UnityEngine;
 
 public partial class rotation : MonoBehaviour {
 
+	public float x;
+	public float y;
+	public float z;
+
 	public rotation()
 	{
 
@@ -14,7 +18,7 @@ public partial class rotation : MonoBehaviour {
 	// Update is called once per frame
 	public virtual void Update ()
 	{
-		// Rotate adds these degrees every frame, so spin speed depends on frame rate.
-		this.transform.Rotate(x, y, z);
+		// Scaled by the frame time, so x, y, z are degrees per second.
+		this.transform.Rotate(x * Time.deltaTime, y * Time.deltaTime, z * Time.deltaTime);
 	}
 }
