@@ -19,10 +19,11 @@ foreach (var arg in args[3..])
 		Input.axes[pair[0]] = value;
 }
 type.GetMethod("Start")?.Invoke(script, null);
+var update = type.GetMethod("Update");
 // Once a level is loaded, the scene changes.
 for (int frame = 1; frame <= frames && Application.loadedLevelName == null; frame++)
 {
-	type.GetMethod("Update").Invoke(script, null);
+	update.Invoke(script, null);
 	var transform = script.transform;
 	Console.WriteLine($"{frame}: position {transform.position}, forward {transform.forward}, right {transform.right}, level {Application.loadedLevelName}");
 }
